@@ -53,21 +53,10 @@ namespace DevComponents.DotNetBar
         public PanelStyle Style { get; } = new PanelStyle();
         public PanelStyle StyleMouseOver { get; } = new PanelStyle();
 
-        public PanelEx()
-        {
-            this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-        }
-
         public override string Text
         {
             get { return base.Text; }
             set { base.Text = value; this.Invalidate(); }
-        }
-
-        protected override void OnEnabledChanged(System.EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            this.Invalidate();
         }
 
         protected override void OnMouseEnter(System.EventArgs e)
@@ -87,8 +76,6 @@ namespace DevComponents.DotNetBar
         protected override void OnPaint(PaintEventArgs e)
         {
             Rectangle bounds = this.ClientRectangle;
-            if (bounds.Width <= 0 || bounds.Height <= 0)
-                return;
             using (LinearGradientBrush back = new LinearGradientBrush(bounds, Style.BackColor1.Color, Style.BackColor2.Color, Style.GradientAngle))
             {
                 e.Graphics.FillRectangle(back, bounds);
