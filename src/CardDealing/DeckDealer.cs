@@ -7,7 +7,6 @@ namespace CardDealing
     /// </summary>
     internal class DeckDealer
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void DealHands(HandRecord hand)
         {
             string[] ranks = {

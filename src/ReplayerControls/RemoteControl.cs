@@ -36,7 +36,6 @@ namespace ReplayerControls
         private DevComponents.DotNetBar.PanelEx btRiver;
         private DevComponents.DotNetBar.PanelEx btTurn;
         private DevComponents.DotNetBar.PanelEx btFlop;
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RemoteControl()
         {
             ButtonImages = new List<Image[]>();
@@ -76,7 +75,6 @@ namespace ReplayerControls
             pbNext.Tag = 2;
             pbFF.Tag = 3;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal StreetInfo FindStreet(int streetIndex)
         {
             // Ignored entries are skipped, so an index matched only by ignored entries gives null.
@@ -95,12 +93,10 @@ namespace ReplayerControls
 
         internal List<StreetInfo> Streets
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 return streets;
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 streets = value;
@@ -113,7 +109,6 @@ namespace ReplayerControls
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RefreshButtons()
         {
             foreach (PictureBox button in navigationButtons)
@@ -152,19 +147,16 @@ namespace ReplayerControls
                 pbPlay.Image = Resources.play;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Button_MouseEnter(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Hand;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Button_MouseLeave(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Default;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void RemoteControl_Load(object sender, EventArgs e)
         {
             this.RefreshButtons();
@@ -172,7 +164,6 @@ namespace ReplayerControls
         
         public event EventHandler SelectionChanged
         {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
                 // If another thread changed the handler between the read and the swap,
@@ -187,7 +178,6 @@ namespace ReplayerControls
                 }
                 while ((object)current != (object)previous);
             }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
                 EventHandler previous;
@@ -202,7 +192,6 @@ namespace ReplayerControls
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void NavigationButton_Click(object sender, EventArgs e)
         {
             if (sender == pbFR)
@@ -240,7 +229,6 @@ namespace ReplayerControls
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void PlayTimer_Tick(object sender, EventArgs e)
         {
             // Stop comes before RefreshButtons so that it brings the play image back.
@@ -258,7 +246,6 @@ namespace ReplayerControls
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void StreetButton_Click(object sender, EventArgs e)
         {
             // Any sender other than the first three counts as the river.
@@ -284,7 +271,6 @@ namespace ReplayerControls
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -294,7 +280,6 @@ namespace ReplayerControls
             base.Dispose(disposing);
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
