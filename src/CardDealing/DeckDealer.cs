@@ -50,8 +50,7 @@ namespace CardDealing
             // five cards for the board, and indexing throws.
             foreach (Player player in hand.Players)
             {
-                Player target = player;
-                target.Cards = new string[] { deck[0], deck[1] };
+                player.Cards = new string[] { deck[0], deck[1] };
 
                 deck.RemoveAt(0);
                 deck.RemoveAt(0);

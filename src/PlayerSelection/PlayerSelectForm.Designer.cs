@@ -7,7 +7,7 @@ namespace PlayerSelection
 
     internal class PlayerSelectForm : Form
     {
-        private IContainer components;
+        private IContainer components = null;
         private Label label1;
         private ComboBox cbPlayers;
         private Button btOk;
@@ -84,10 +84,6 @@ namespace PlayerSelection
 
         internal PlayerSelectForm(List<Player> allPlayers)
         {
-            components = null;
-            closeAllowed = false;
-            SelectedPlayer = null;
-
             this.InitializeComponent();
 
             this.cbPlayers.DataSource = allPlayers;

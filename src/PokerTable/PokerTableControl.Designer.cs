@@ -87,7 +87,7 @@ namespace PokerTable
             // pbComCard1
             // 
             this.pbComCard1.BackColor = System.Drawing.Color.Transparent;
-            this.pbComCard1.Image = ((System.Drawing.Image)(ElnoNix.Properties.Resources._2h));
+            this.pbComCard1.Image = ElnoNix.Properties.Resources._2h;
             this.pbComCard1.Location = new System.Drawing.Point(245, 222);
             this.pbComCard1.Name = "pbComCard1";
             this.pbComCard1.Size = new System.Drawing.Size(57, 77);
@@ -99,7 +99,7 @@ namespace PokerTable
             // pbComCard3
             // 
             this.pbComCard3.BackColor = System.Drawing.Color.Transparent;
-            this.pbComCard3.Image = ((System.Drawing.Image)(ElnoNix.Properties.Resources._2h));
+            this.pbComCard3.Image = ElnoNix.Properties.Resources._2h;
             this.pbComCard3.Location = new System.Drawing.Point(372, 222);
             this.pbComCard3.Name = "pbComCard3";
             this.pbComCard3.Size = new System.Drawing.Size(57, 77);
@@ -111,7 +111,7 @@ namespace PokerTable
             // pbComCard2
             // 
             this.pbComCard2.BackColor = System.Drawing.Color.Transparent;
-            this.pbComCard2.Image = ((System.Drawing.Image)(ElnoNix.Properties.Resources._2h));
+            this.pbComCard2.Image = ElnoNix.Properties.Resources._2h;
             this.pbComCard2.Location = new System.Drawing.Point(309, 222);
             this.pbComCard2.Name = "pbComCard2";
             this.pbComCard2.Size = new System.Drawing.Size(57, 77);
@@ -123,7 +123,7 @@ namespace PokerTable
             // pbComCard4
             // 
             this.pbComCard4.BackColor = System.Drawing.Color.Transparent;
-            this.pbComCard4.Image = ((System.Drawing.Image)(ElnoNix.Properties.Resources._2h));
+            this.pbComCard4.Image = ElnoNix.Properties.Resources._2h;
             this.pbComCard4.Location = new System.Drawing.Point(433, 222);
             this.pbComCard4.Name = "pbComCard4";
             this.pbComCard4.Size = new System.Drawing.Size(57, 77);
@@ -135,7 +135,7 @@ namespace PokerTable
             // pbComCard5
             // 
             this.pbComCard5.BackColor = System.Drawing.Color.Transparent;
-            this.pbComCard5.Image = ((System.Drawing.Image)(ElnoNix.Properties.Resources._2h));
+            this.pbComCard5.Image = ElnoNix.Properties.Resources._2h;
             this.pbComCard5.Location = new System.Drawing.Point(496, 222);
             this.pbComCard5.Name = "pbComCard5";
             this.pbComCard5.Size = new System.Drawing.Size(57, 77);

@@ -43,7 +43,6 @@ namespace ReplayerControls
             CurrentIndex = 2;
             MaxIndex = 5;
             InitialIndex = 2;
-            components = null;
             this.InitializeComponent();
 
             // One entry per Tag value 0 to 3, in this order, each holding the enabled image and
