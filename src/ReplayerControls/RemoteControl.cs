@@ -23,7 +23,6 @@ namespace ReplayerControls
         public int MaxIndex;
         public int InitialIndex;
         private List<StreetInfo> streets;
-        private EventHandler selectionChangedHandler;
         private IContainer components;
         private PictureBox pbRemote;
         private PictureBox pbNext;
@@ -161,35 +160,7 @@ namespace ReplayerControls
             this.RefreshButtons();
         }
         
-        public event EventHandler SelectionChanged
-        {
-            add
-            {
-                // If another thread changed the handler between the read and the swap,
-                // CompareExchange returns that value and the combine is retried.
-                EventHandler previous;
-                EventHandler current = this.selectionChangedHandler;
-                do
-                {
-                    previous = current;
-                    EventHandler combined = (EventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.selectionChangedHandler, combined, previous);
-                }
-                while ((object)current != (object)previous);
-            }
-            remove
-            {
-                EventHandler previous;
-                EventHandler current = this.selectionChangedHandler;
-                do
-                {
-                    previous = current;
-                    EventHandler reduced = (EventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.selectionChangedHandler, reduced, previous);
-                }
-                while ((object)current != (object)previous);
-            }
-        }
+        public event EventHandler SelectionChanged;
 
         private void NavigationButton_Click(object sender, EventArgs e)
         {
@@ -223,8 +194,8 @@ namespace ReplayerControls
                 RefreshButtons();
                 // Raised with a null sender, while StreetButton_Click passes this. It is also
                 // raised when play stops without the index changing.
-                if (selectionChangedHandler != null)
-                    selectionChangedHandler(null, null);
+                if (SelectionChanged != null)
+                    SelectionChanged(null, null);
             }
         }
 
@@ -265,8 +236,8 @@ namespace ReplayerControls
                 // too.
                 CurrentIndex = Streets.IndexOf(street);
                 this.RefreshButtons();
-                if (selectionChangedHandler != null)
-                    selectionChangedHandler(this, null);
+                if (SelectionChanged != null)
+                    SelectionChanged(this, null);
             }
         }
 
