@@ -77,7 +77,7 @@ namespace PlayerSelection
             this.Name = "FrmSelectPlayer";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Select Player To Analyze";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmSelectPlayer_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PlayerSelectForm_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -97,7 +97,7 @@ namespace PlayerSelection
             this.DialogResult = DialogResult.OK;
         }
 
-        private void FrmSelectPlayer_FormClosing(object sender, FormClosingEventArgs e)
+        private void PlayerSelectForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!this.closeAllowed) e.Cancel = true;
         }
